@@ -13,7 +13,7 @@ public enum EEventType
 	/// </summary>
 	Event_NONE,
 	/// <summary>
-	/// This is 1. As a general rule, a member's value is its line number here minus 7 while the
+	/// This is 1. As a general rule, a member's value is its line number here minus 18 while the
 	/// list stays unbroken.
 	/// </summary>
 	Event_LoginSuccess,
